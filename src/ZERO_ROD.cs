@@ -10,11 +10,11 @@ namespace ProConOS_eCLR
         
         
         [FUNCTION_BLOCK]
-        public MC_SetPosition MC_SetPosition_TRANS;
+        public MC_SetPosition MC_SetPosition_TRANS = new MC_SetPosition();
         
         
         [FUNCTION_BLOCK]
-        public MC_SetPosition MC_SetPosition_ROT;
+        public MC_SetPosition MC_SetPosition_ROT = new MC_SetPosition();
         
         /// <summary>
         /// 1st Axis to Process
@@ -40,8 +40,7 @@ namespace ProConOS_eCLR
         
         public void __Init() {
             // Both position-setting blocks are initialised here, translation first and then
-            // rotation; each field must hold an instance before this runs, since neither is
-            // created in this class.
+            // rotation.
             this.MC_SetPosition_TRANS.__Init();
             this.MC_SetPosition_ROT.__Init();
         }

@@ -1,0 +1,6 @@
+namespace ProConOS_eCLR
+{
+    public class __CSS
+    {
+    }
+}
